@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace BelneLia.Adb.Acs
+{
+    public interface IAcsNotificationHolder
+    {
+        int NotificationCount { get; }
+
+        IEnumerable<IAcsNotification> Notifications { get; }
+    }
+}

@@ -1,0 +1,503 @@
+using System;
+
+namespace BelneLia.Adb.Acs
+{
+    /// <summary>
+    /// Auto generated class to access functionality of ACSDK legacy class AcsProjectEquipment.
+    /// </summary>
+    public class AcsProjectEquipment : AcsBlock
+    {
+
+        /// <summary>
+        /// class ID
+        /// </summary>
+        public static string myGuid = "E3E5C036-7437-477C-AB0E-00D06FF2E37C";
+        
+        /// <summary>
+        /// GUID for the MappedModel array
+        /// </summary>
+        protected static string MappedModelGuid = "25f3456d-d11f-44c3-8af6-8e918a6a0bc0";
+
+        /// <summary>
+        /// GUID for the EquipmentCost array
+        /// </summary>
+        protected static string EquipmentCostGuid = "76bed82b-63b0-4768-8e7d-8b1404843c09";
+
+        /// <summary>
+        /// GUID for the InstalledCost array
+        /// </summary>
+        protected static string InstalledCostGuid = "ca0fc63a-c416-44f4-b586-28bde33c7999";
+
+        /// <summary>
+        /// GUID for the Weight array
+        /// </summary>
+        protected static string WeightGuid = "48f8f5d8-7b8d-4ded-a429-7c43e0e8d186";
+
+        /// <summary>
+        /// GUID for the InstalledWeight array
+        /// </summary>
+        protected static string InstalledWeightGuid = "8c0c05cc-9d98-4a67-a31e-cb6299302c00";
+
+        /// <summary>
+        /// GUID for the UtilityCost array
+        /// </summary>
+        protected static string UtilityCostGuid = "a8c23c54-e5a3-4c3f-ad3f-c22dcdd55525";
+        
+        /// <summary>
+        /// GUID for the Utilitydata array
+        /// </summary>
+        protected static string UtilitydataGuid = "e126e575-9f6c-477c-88b5-adfd1882850e";
+        
+        /// <summary>
+        /// ValueArray of type double (indexed by string)
+        /// </summary>
+        public ValueArray<string, double> Utilitydata;
+
+        /// <summary>
+        /// GUID for the QuotedCost array
+        /// </summary>
+        protected static string QuotedCostGuid = "b399d1fb-8728-47d6-ad02-fa2e40ef945b";
+
+        /// <summary>
+        /// GUID for the MaterialCurrencyUnit array
+        /// </summary>
+        protected static string MaterialCurrencyUnitGuid = "5eb8b15f-23b3-45e5-8607-8e9281fb89f9";
+
+        /// <summary>
+        /// GUID for the NumberItems array
+        /// </summary>
+        protected static string NumberItemsGuid = "6e359026-6ab1-45c0-b754-d0d223ad366c";
+
+        /// <summary>
+        /// GUID for the UserTag array
+        /// </summary>
+        protected static string UserTagGuid = "7c422a71-4b0d-4e51-b9e6-4b1f4d1e3e22";
+
+        /// <summary>
+        /// GUID for the Remarks1 array
+        /// </summary>
+        protected static string Remarks1Guid = "4ee7acd6-6861-4374-ab83-11cc5c8ee0a1";
+
+        /// <summary>
+        /// GUID for the InstallationOption array
+        /// </summary>
+        protected static string InstallationOptionGuid = "d8327608-e28e-46ea-bd64-e73a09b3ffec";
+
+        /// <summary>
+        /// GUID for the SizingErrors array
+        /// </summary>
+        protected static string SizingErrorsGuid = "9a82edc9-8798-4a70-b67c-c01be076974d";
+
+        /// <summary>
+        /// GUID for the EvaluationErrors array
+        /// </summary>
+        protected static string EvaluationErrorsGuid = "c0e6d1e0-b12f-4e64-ab12-5cb9a557b42a";
+
+        /// <summary>
+        /// GUID for the EEStatus array
+        /// </summary>
+        protected static string EEStatusGuid = "df9d8a6a-a7b5-4af2-a1b9-36977ee75da3";
+
+        /// <summary>
+        /// GUID for the AllowResize array
+        /// </summary>
+        protected static string AllowResizeGuid = "62d23e56-a774-48f9-91b5-9bbc57eafe3e";
+
+        /// <summary>
+        /// GUID for the AbeObjectid array
+        /// </summary>
+        protected static string AbeObjectidGuid = "b3a42d61-6735-4782-95c4-01d29bd45807";
+
+        /// <summary>
+        /// GUID for the AbeObjectClass array
+        /// </summary>
+        protected static string AbeObjectClassGuid = "ef21c20c-ba9b-41b9-a309-73b1f1595920";
+
+        /// <summary>
+        /// GUID for the AbeObjectName array
+        /// </summary>
+        protected static string AbeObjectNameGuid = "660b358c-2ebb-4b6e-b221-7df9098c8c2a";
+
+        /// <summary>
+        /// GUID for the AbeClassviewHierachyid array
+        /// </summary>
+        protected static string AbeClassviewHierachyidGuid = "1765969e-519a-4103-8fe3-487ddbf90ed7";
+
+        /// <summary>
+        /// Auto-generated default constructor
+        /// </summary>
+        public AcsProjectEquipment(): base()
+        {
+            InitializeArrays();
+        }
+        
+        /// <summary>
+        /// Auto-generated adbrecord constructor
+        /// </summary>
+        public AcsProjectEquipment(BelneLia.Adb.Interfaces.IAdbRecord record)
+        {
+            this.Record = record;
+            InitializeArrays();
+        }
+
+        /// <summary>
+        /// Auto-generated by default constructor which creates a new instance based on a IAdbTop object
+        /// </summary>
+        public AcsProjectEquipment(BelneLia.Adb.Interfaces.IAdbTop top)
+        {
+            this.Top = top;
+            this.Record = top.CreateRecord(myGuid);
+            InitializeArrays();
+        }
+        
+        /// <summary>
+        /// Retrieves the class ID
+        /// </summary>
+        public override string ClassGuid
+        {
+            get { return myGuid; }
+        }
+
+        /// <summary>
+        /// Initializes all arrays with the proper GUIDs
+        /// </summary>
+        protected new void InitializeArrays()
+        {
+            base.InitializeArrays();
+            Utilitydata = new ValueArray<string, double>(){Guid = UtilitydataGuid, Container = this};
+        }
+
+        /// <summary>
+        /// Access the value of MappedModel
+        /// </summary>
+        public string MappedModel
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(MappedModelGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(MappedModelGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of EquipmentCost
+        /// </summary>
+        public double? EquipmentCost
+        {
+            get
+            {
+                string uom;
+                return (double?)Record.ScalarValue(EquipmentCostGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(EquipmentCostGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of InstalledCost
+        /// </summary>
+        public double? InstalledCost
+        {
+            get
+            {
+                string uom;
+                return (double?)Record.ScalarValue(InstalledCostGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(InstalledCostGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of Weight
+        /// </summary>
+        public double? Weight
+        {
+            get
+            {
+                string uom;
+                return (double?)Record.ScalarValue(WeightGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(WeightGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of InstalledWeight
+        /// </summary>
+        public double? InstalledWeight
+        {
+            get
+            {
+                string uom;
+                return (double?)Record.ScalarValue(InstalledWeightGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(InstalledWeightGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of UtilityCost
+        /// </summary>
+        public double? UtilityCost
+        {
+            get
+            {
+                string uom;
+                return (double?)Record.ScalarValue(UtilityCostGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(UtilityCostGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of QuotedCost
+        /// </summary>
+        public double? QuotedCost
+        {
+            get
+            {
+                string uom;
+                return (double?)Record.ScalarValue(QuotedCostGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(QuotedCostGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of MaterialCurrencyUnit
+        /// </summary>
+        public string MaterialCurrencyUnit
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(MaterialCurrencyUnitGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(MaterialCurrencyUnitGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of NumberItems
+        /// </summary>
+        public int? NumberItems
+        {
+            get
+            {
+                string uom;
+                return (int?)Record.ScalarValue(NumberItemsGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(NumberItemsGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of UserTag
+        /// </summary>
+        public string UserTag
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(UserTagGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(UserTagGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of Remarks1
+        /// </summary>
+        public string Remarks1
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(Remarks1Guid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(Remarks1Guid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of InstallationOption
+        /// </summary>
+        public string InstallationOption
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(InstallationOptionGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(InstallationOptionGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of SizingErrors
+        /// </summary>
+        public string SizingErrors
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(SizingErrorsGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(SizingErrorsGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of EvaluationErrors
+        /// </summary>
+        public string EvaluationErrors
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(EvaluationErrorsGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(EvaluationErrorsGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of EEStatus
+        /// </summary>
+        public string EEStatus
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(EEStatusGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(EEStatusGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of AllowResize
+        /// </summary>
+        public string AllowResize
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(AllowResizeGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(AllowResizeGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of AbeObjectid
+        /// </summary>
+        public int? AbeObjectid
+        {
+            get
+            {
+                string uom;
+                return (int?)Record.ScalarValue(AbeObjectidGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(AbeObjectidGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of AbeObjectClass
+        /// </summary>
+        public string AbeObjectClass
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(AbeObjectClassGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(AbeObjectClassGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of AbeObjectName
+        /// </summary>
+        public string AbeObjectName
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(AbeObjectNameGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(AbeObjectNameGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Access the value of AbeClassviewHierachyid
+        /// </summary>
+        public string AbeClassviewHierachyid
+        {
+            get
+            {
+                string uom;
+                return (string)Record.ScalarValue(AbeClassviewHierachyidGuid, out uom);
+            }
+            set
+            {
+                Record.SetScalarValue(AbeClassviewHierachyidGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// AcsProjectEquipment AddUtility Method
+        /// </summary>
+        public void AddUtility(
+            string s,
+            double d)
+        {
+            Record.Execute("2d6d0d24-3953-4a16-8231-9c2d9f5ba68d",
+                new object[] {
+            s,
+            d});
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+
+using BelneLia.Adb.Interfaces;
+
+namespace BelneLia.Adb.Acs
+{
+    public class AcsConversionReactor : AcsKineticReactor
+    {
+        /// <summary>
+        /// Class constructor. Initializes all arrays defined in this class and in all inherited classes to a size of zero.
+        ///                 
+        /// This constructor may be used when creating a new instance for making a connection to an ADB model 
+        /// (see Example for <see cref="AdbTop">AdbTop.Connect()</see>).  
+        /// The <see cref="Acs.AcsBase.Record">Record</see> property before calling this constructor will return <b>null</b>. 
+        /// It does not make sense to add then to an ADB model. Also, the Top property of this object is not set.  
+        /// This is typically used when initially creating the ADB model.
+        /// </summary>
+        public AcsConversionReactor()
+        {
+            InitializeArrays();
+        }
+
+        /// <summary>
+        /// Class constructor. Initializes all arrays defined in this class and in all inherited classes to a size of zero.
+        ///                 
+        /// This constructor may be used when creating a new instance that references an existing ADB record.
+        /// You can let ADB allocate the record when you are opening an ADB model with <see cref="AdbTop.Connect()"/>
+        /// or by using the <see cref="BelneLia.Adb.Interfaces.IAdbTop.CreateRecord(string)"/> method (see Examples below). 
+        /// The <see cref="Acs.AcsBase.Record">Record</see> property before calling this constructor will reference 
+        /// an existing ADB record. The Top property of this object is not set
+        /// but can be assigned. An exception is thrown if the passed in record is of a different type than the class.
+        /// 
+        /// The <see cref="BelneLia.Adb.Interfaces.IAdbTop.CreateRecord(string)"/> method is useful when you wish to
+        /// add a record to the ADB model without connecting to the ADB. Use the <see cref="BelneLia.Adb.Interfaces.IAdbTop.CreateRecord(string)"/>
+        /// method, assign <see cref="Acs.AcsBase.Record">Record</see> to the returned object, call the corresponding constructor of each Acs class 
+        /// and then add them to the ADB model
+        /// (see Example for <see cref="AdbTop.Connect()">AdbTop.Connect()</see> and <see cref="AdbDef.AddRecord(System.Guid, System.String)">AdbDef.AddRecord(System.Guid, System.String)</see>).  
+        /// </summary>
+        public AcsConversionReactor(IAdbRecord record)
+        {
+            Record = record;
+            InitializeArrays();
+        }
+
+        /// <summary>
+        /// Class constructor. Initializes all arrays defined in this class and in all inherited classes to a size of zero.
+        ///                 
+        /// By passing in IAdbTop object, the property <see cref="Acs.AcsBase.Record">Record</see> is set to a new record that is added to the ADB model.
+        /// Optionally, the <see cref="IAdbTop.Connect()">AdbTop.Connect()</see> method may be called once all needed objects are created so that all records are persisted.
+        /// </summary>
+        public AcsConversionReactor(IAdbTop top)
+        {
+            Top = top;
+            Record = top.CreateRecord(myGuid);
+            InitializeArrays();
+        }
+    
+        /// <summary>
+        /// Returns the GUID for this Acs class.       
+        /// </summary>        
+        public override string ClassGuid
+        {
+            get { return myGuid; }
+        }
+            
+        protected void InitializeArrays()
+        {
+            base.InitializeArrays();
+        }
+
+
+
+    //-------------------------------------------------------------------------------
+    // Protected definitions
+    //-------------------------------------------------------------------------------
+
+        public static string myGuid = "488D7A08-A955-4C32-8EC3-475DC375D7D5";
+
+    }
+}
