@@ -1,8 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Acc;
-using BelneLia.Adb.Top;
-using AcsCommon;
 
 namespace BelneLia.Adb.Acs
 {

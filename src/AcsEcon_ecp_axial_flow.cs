@@ -1,7 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Acc;
-using BelneLia.Adb.Top;
-using AcsCommon;
 
 namespace BelneLia.Adb.Acs
 {

@@ -2,8 +2,6 @@
 /// ACS extensions to AdbTop
 /// ----------------------------
 using System.Collections.Generic;
-using BelneLia.FDC.Interfaces;
-using AdbComInterfaces;
 using BelneLia.Adb.Interfaces;
 
 

@@ -1,6 +1,4 @@
 using System;
-using AdbCom;
-using BelneLia.Data.AspenAdb;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;
 

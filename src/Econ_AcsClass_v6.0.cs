@@ -1,5 +1,4 @@
 using BelneLia.Adb.Acs;
-using static BelneLia.Adb.Acs.BaseMethods;
 using BelneLia.Adb;
 using System;
 namespace BelneLia.Adb.Acs

@@ -1,6 +1,5 @@
 using BelneLia.Adb;
 using BelneLia.Adb.Acs;
-using BelneLia.Adb.Acs.Trends;
 using BelneLia.Adb.Interfaces;
 
 #pragma warning disable CS0612, CS1591

@@ -1,5 +1,4 @@
 using System;
-using BelneLia.Common.Interfaces;
 using BelneLia.Adb;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;

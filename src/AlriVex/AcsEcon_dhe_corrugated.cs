@@ -1,4 +1,3 @@
-using BelneLia.Common.Interfaces;
 using BelneLia.Adb;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;

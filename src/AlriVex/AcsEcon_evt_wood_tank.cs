@@ -1,4 +1,3 @@
-using BelneLia.Adb.Dot1.Datamodel.Acs.Interfaces;
 using BelneLia.Adb.Interfaces;
 
 namespace BelneLia.Adb.Acs

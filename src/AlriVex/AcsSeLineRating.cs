@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Tools;
 
 using BelneLia.Adb.Acs;
 

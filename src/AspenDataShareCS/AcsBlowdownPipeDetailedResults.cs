@@ -1,5 +1,4 @@
 using System;
-using BelneLia.Data.AspenDataShareInterface;
 
 namespace BelneLia.Adb.Acs
 {

@@ -1,4 +1,3 @@
-using BelneLia.Data.AspenDataShareInterface;
 
 namespace BelneLia.Adb.Acs
 {

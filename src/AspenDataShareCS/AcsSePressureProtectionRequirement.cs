@@ -1,5 +1,4 @@
 using System;
-using BelneLia.Adb.Aitm;
 using BelneLia.Adb.Interfaces;
 
 namespace BelneLia.Adb.Acs

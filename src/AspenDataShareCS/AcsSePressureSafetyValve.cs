@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using BelneLia.Adb.Aitm;
 using BelneLia.Adb.Interfaces;
 
 namespace BelneLia.Adb.Acs

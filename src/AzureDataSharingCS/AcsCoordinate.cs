@@ -1,7 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Interfaces.Archive;
-using BelneLia.Adb.Model;
-using BelneLia.Adb.Interfaces.Aml;
 
 // Class for 'AcsCoordinate'
 

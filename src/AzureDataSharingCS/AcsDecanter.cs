@@ -1,8 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Interfaces.Archive;
-using BelneLia.Adb.Model;
-using BelneLia.Adb.Interfaces.Aml;
 
 // Class for 'AcsDecanter'
 

@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Com;
 
 namespace BelneLia.Adb.Acs
 {

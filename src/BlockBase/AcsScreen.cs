@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Com;
 
 namespace BelneLia.Adb.Acs
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Common;
 
 namespace BelneLia.Adb.Acs
 	{

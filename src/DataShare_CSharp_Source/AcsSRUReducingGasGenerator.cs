@@ -1,7 +1,5 @@
-using AdbClient;
 using BelneLia.Adb;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Metadata;
 
 namespace BelneLia.Adb.Acs
 {

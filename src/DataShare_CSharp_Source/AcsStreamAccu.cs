@@ -1,8 +1,6 @@
 using System;
-using AdbClient;
 using BelneLia.Adb;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Metadata;
 namespace BelneLia.Adb.Acs
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;
-using BelneLia.Adb.Dotnet;
 
 namespace BelneLia.Adb.Acs
 {

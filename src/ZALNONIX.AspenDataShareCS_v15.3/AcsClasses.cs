@@ -1,8 +1,6 @@
 using System;
 using BelneLia.Adb.Acs;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Records;
-using BelneLia.Adb.Utility;
 
 namespace BelneLia.Adb.Acs
 {

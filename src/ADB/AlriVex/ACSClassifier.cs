@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Implementation;
 using BelneLia.Adb.Acs;
 namespace BelneLia.Adb.Acs
 {

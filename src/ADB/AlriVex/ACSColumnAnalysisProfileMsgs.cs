@@ -1,6 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Implementation;
 using BelneLia.Adb.Acs;
 namespace BelneLia.Adb.Acs
 {

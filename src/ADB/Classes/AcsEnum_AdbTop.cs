@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using AdbCom;
 using System.Collections;
 using BelneLia.Adb.Interfaces;
 

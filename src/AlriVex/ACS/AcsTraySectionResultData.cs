@@ -1,7 +1,6 @@
 using System;
 using BelneLia.Adb;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Interfaces.SpecialTypes;
 
 namespace BelneLia.Adb.Acs
 {

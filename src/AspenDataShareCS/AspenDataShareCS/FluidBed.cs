@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Data.ACS.InfrastructureObjects;
 using System;
 
 

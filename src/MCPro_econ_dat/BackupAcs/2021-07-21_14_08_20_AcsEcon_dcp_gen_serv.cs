@@ -1,4 +1,3 @@
-using BelneLia.Adb.ComInterfaces;
 namespace BelneLia.Adb.Acs {
 public class AcsEcon_dcp_gen_serv : AcsProjectEquipment
 {

@@ -1,5 +1,4 @@
 using System;
-using ADODB;
 using BelneLia.Adb;
 using BelneLia.Adb.Interfaces;
 

@@ -1,6 +1,5 @@
 using BelneLia.Adb.Acs;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.ExceptionManager;
 
 namespace BelneLia.Adb.Acs
 {

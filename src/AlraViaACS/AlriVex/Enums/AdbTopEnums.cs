@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace BelneLia.Adb.Acs
 {
-    public static class AdbTopEnums
+    public static partial class AdbTopEnums
     {
     
         public static IEnumerable<AcsBlowdownPropertyPTXCalculation> AcsBlowdownPropertyPTXCalculations(this IAdbTop top)

@@ -1,7 +1,6 @@
 #region Using Directives
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Exceptions;
 #endregion
 
 namespace BelneLia.Adb.Acs

@@ -2,7 +2,6 @@
 using System;
 using System.Runtime.InteropServices;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Exceptions;
 #endregion
 
 namespace BelneLia.Adb.Acs

@@ -1,6 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.DataModelClasses;
 
 namespace BelneLia.Adb.Acs
 {

@@ -1,8 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
-using BelneLia.Bravatra.Acs.Simulation;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     public class AcsEquilibriumReactor : AcsKineticReactor
     {
@@ -15,13 +14,13 @@ namespace BelneLia.Bravatra.Acs
             InitializeArrays();
         }
 
-        public AcsEquilibriumReactor(IBravatraRecord record) : base()
+        public AcsEquilibriumReactor(IAdbRecord record) : base()
         {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsEquilibriumReactor(IBravatraTop top) : base()
+        public AcsEquilibriumReactor(IAdbTop top) : base()
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

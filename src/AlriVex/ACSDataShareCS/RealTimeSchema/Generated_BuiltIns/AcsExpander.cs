@@ -1,7 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
-using BelneLia.Bravatra.Acs.Simulation;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     public class AcsExpander : AcsCompressor
     {
@@ -10,13 +9,13 @@ namespace BelneLia.Bravatra.Acs
             InitializeArrays();
         }
 
-        public AcsExpander(IBravatraRecord record) : base()
+        public AcsExpander(IAdbRecord record) : base()
         {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsExpander(IBravatraTop top) : base()
+        public AcsExpander(IAdbTop top) : base()
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

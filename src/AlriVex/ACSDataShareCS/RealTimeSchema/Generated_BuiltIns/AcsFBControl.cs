@@ -1,7 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
-using BelneLia.Bravatra.Acs.Simulation;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     public class AcsFBControl : AcsUoBlock
     {
@@ -10,13 +9,13 @@ namespace BelneLia.Bravatra.Acs
             InitializeArrays();
         }
 
-        public AcsFBControl(IBravatraRecord record) : base()
+        public AcsFBControl(IAdbRecord record) : base()
         {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsFBControl(IBravatraTop top) : base()
+        public AcsFBControl(IAdbTop top) : base()
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

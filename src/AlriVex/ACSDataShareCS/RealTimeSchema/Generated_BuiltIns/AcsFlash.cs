@@ -1,8 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
-using BelneLia.Bravatra.Acs.Simulation;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     public class AcsFlash : AcsUoBlock
     {
@@ -15,13 +14,13 @@ namespace BelneLia.Bravatra.Acs
             InitializeArrays();
         }
 
-        public AcsFlash(IBravatraRecord record) : base()
+        public AcsFlash(IAdbRecord record) : base()
         {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsFlash(IBravatraTop top) : base()
+        public AcsFlash(IAdbTop top) : base()
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

@@ -1,8 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
-using BelneLia.Bravatra.Acs.Simulation;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     public class AcsFlowsheet : AcsBase
     {
@@ -21,13 +20,13 @@ namespace BelneLia.Bravatra.Acs
             InitializeArrays();
         }
 
-        public AcsFlowsheet(IBravatraRecord record) : base()
+        public AcsFlowsheet(IAdbRecord record) : base()
         {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsFlowsheet(IBravatraTop top) : base()
+        public AcsFlowsheet(IAdbTop top) : base()
         {
             Top = top;
             Record = top.CreateRecord(myGuid);
@@ -209,7 +208,7 @@ namespace BelneLia.Bravatra.Acs
         {
             AcsBlock b = new AcsBlock();
             b.Top = Top;
-            b.Record = (IBravatraRecord)Record.Execute("2e57a94e-2e85-45cc-afc7-5cef4b87ac24", new object[] { path } );
+            b.Record = (IAdbRecord)Record.Execute("2e57a94e-2e85-45cc-afc7-5cef4b87ac24", new object[] { path } );
             return (b);
         }
 
@@ -217,7 +216,7 @@ namespace BelneLia.Bravatra.Acs
         {
             AcsSensitivity b = new AcsSensitivity();
             b.Top = Top;
-            b.Record = (IBravatraRecord)Record.Execute("0a576eed-2abc-42fb-bebb-c20c1ee53849", new object[] { path } );
+            b.Record = (IAdbRecord)Record.Execute("0a576eed-2abc-42fb-bebb-c20c1ee53849", new object[] { path } );
             return (b);
         }
 
@@ -225,7 +224,7 @@ namespace BelneLia.Bravatra.Acs
         {
             AcsController b = new AcsController();
             b.Top = Top;
-            b.Record = (IBravatraRecord)Record.Execute("40454fca-7801-4aa0-bb4e-61f4c8b514e0", new object[] { path } );
+            b.Record = (IAdbRecord)Record.Execute("40454fca-7801-4aa0-bb4e-61f4c8b514e0", new object[] { path } );
             return (b);
         }
 

@@ -1,8 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
-using BelneLia.Bravatra.Acs.Simulation;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     public class AcsGasCyclone : AcsUoBlock
     {
@@ -11,13 +10,13 @@ namespace BelneLia.Bravatra.Acs
             InitializeArrays();
         }
 
-        public AcsGasCyclone(IBravatraRecord record) : base()
+        public AcsGasCyclone(IAdbRecord record) : base()
         {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsGasCyclone(IBravatraTop top) : base()
+        public AcsGasCyclone(IAdbTop top) : base()
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

@@ -2,10 +2,7 @@ namespace BelneLia.Adb.Acs
 {
     using System;
 
-    using BelneLia.Adb.Data.Records.Internal;
     using BelneLia.Adb.Interfaces;
-    using BelneLia.Common.Data.Runtime;
-    using BelneLia.Common.Interfaces.Internal;
 
     public class AcsReportVariablesGroup : AcsBase
     {

@@ -1,9 +1,6 @@
 namespace BelneLia.Adb.Acs
 {
-    using BelneLia.Adb.Data.Records.Internal;
     using BelneLia.Adb.Interfaces;
-    using BelneLia.Common.Data.Runtime;
-    using BelneLia.Common.Interfaces.Internal;
 
     public class AcsVenturiScrubber : AcsUoBlock
     {

@@ -1,7 +1,6 @@
 namespace BelneLia.Adb.Acs
 {
 	using System;
-	using AdbComInterfaces;
 	
 	
 	/// <summary>
