@@ -98,6 +98,7 @@ namespace BelneLia.Adb.Acs
         {
             Container.Record.ExecutePath(new object[] { Guid, "962455EA-E7D3-4C3B-BD9A-497E10F32B9B" }, new object[] { idx.Record });
         }
+        public new VALUE ValueAt(ID idx) { return (VALUE)ObjectValueAt(idx.Record); }
         public new ID IDAtLocation(int intIdx) { return IDVAL(ObjectIDAtLocation(intIdx)); }
         public new void SetID(int intIdx, ID newID)
         {
@@ -139,5 +140,10 @@ namespace BelneLia.Adb.Acs
         {
             Container.Record.ExecutePath(new object[] { Guid, "962455EA-E7D3-4C3B-BD9A-497E10F32B9B" }, new object[] { idx.Record });
         }
+        public new void SetID(int intIdx, ID newID)
+        {
+            Container.Record.ExecutePath(new object[] { Guid, "2A6D03B5-F50E-415D-AE3A-8A9CC67EBD79" }, new object[] { intIdx, newID.Record });
+        }
+        public new int FindID(ID idx) { return (int)Container.Record.ExecutePath(new object[] { Guid, "C1629C0C-6140-4BDB-90A0-EA287548449E" }, new object[] { idx.Record }); }
     }
 }
