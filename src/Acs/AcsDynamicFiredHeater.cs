@@ -448,7 +448,7 @@ namespace BelneLia.Adb.Acs
 			get 
 			{
 				string s ;
-				return (double)Record.ScalarValue(ExcessAirGuid, out s);
+				return (double?)Record.ScalarValue(ExcessAirGuid, out s) ?? default(double);
 			}
 		}
 		protected static string VolumetricHeatReleaseCalculatedGuid = "9b7da43c-d488-45f3-a2b2-49974b4d6bb7";
