@@ -444,7 +444,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string quality;
-                return (int)Record.ScalarValue(PackLimitingStageGuid, out quality);
+                return ((int?)Record.ScalarValue(PackLimitingStageGuid, out quality)).GetValueOrDefault();
             }
             set
             {
