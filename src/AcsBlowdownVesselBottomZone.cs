@@ -99,7 +99,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string type;
-				return (double)Record.ScalarValue(areaGuid, out type);
+				return (double?)Record.ScalarValue(areaGuid, out type) ?? default(double);
 			}
 			set
 			{

@@ -58,7 +58,7 @@ namespace BelneLia.Adb.Acs {
 		public bool Active {
 			get {
 				string ScalarValueString;
-				return (bool)Record.ScalarValue(ActiveGuid, out ScalarValueString);
+				return (bool?)Record.ScalarValue(ActiveGuid, out ScalarValueString) ?? default(bool);
 			}
 			set {
 				Record.SetScalarValue(ActiveGuid, value);

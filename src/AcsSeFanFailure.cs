@@ -17,7 +17,7 @@ public class AcsSeFanFailure : AcsSeReliefLoadCalculation {
   protected static string StoredFanFailureRevisionGuid   = "989fed2c-1b84-47b3-84e2-ee3613462bd2";
 
   public int StoredFanFailureRevision {
-    get { string azUnitId; return (int)Record.ScalarValue(StoredFanFailureRevisionGuid, out azUnitId); }
+    get { string azUnitId; return (int?)Record.ScalarValue(StoredFanFailureRevisionGuid, out azUnitId) ?? default(int); }
     set { Record.SetScalarValue(StoredFanFailureRevisionGuid, value); }
   }
 

@@ -17,7 +17,7 @@ public class AcsSeRefluxFailure : AcsSeReliefLoadCalculation {
   protected static string StoredRefluxFailureRevisionGuid   = "63c8d0e2-8eef-4d11-800c-be94e5f5aa17";
 
   public int StoredRefluxFailureRevision {
-    get { string azUnitId; return (int)Record.ScalarValue(StoredRefluxFailureRevisionGuid, out azUnitId); }
+    get { string azUnitId; return (int?)Record.ScalarValue(StoredRefluxFailureRevisionGuid, out azUnitId) ?? default(int); }
     set { Record.SetScalarValue(StoredRefluxFailureRevisionGuid, value); }
   }
 

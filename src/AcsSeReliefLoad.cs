@@ -20,7 +20,7 @@ public class AcsSeReliefLoad : AcsSeBaseModel {
   protected static string StoredReliefLoadRevisionGuid   = "f53a22e9-0455-4b48-bfbe-ca5495acbe2e";
 
   public int StoredReliefLoadRevision {
-    get { string azUnitId; return (int)Record.ScalarValue(StoredReliefLoadRevisionGuid, out azUnitId); }
+    get { string azUnitId; return (int?)Record.ScalarValue(StoredReliefLoadRevisionGuid, out azUnitId) ?? default(int); }
     set { Record.SetScalarValue(StoredReliefLoadRevisionGuid, value); }
   }
 

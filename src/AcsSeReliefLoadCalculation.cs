@@ -17,7 +17,7 @@ public class AcsSeReliefLoadCalculation : AcsSeBaseModel {
   protected static string StoredReliefLoadCalculationRevisionGuid   = "b990f24b-2b95-4a98-bb43-dc011622c45f";
 
   public int StoredReliefLoadCalculationRevision {
-    get { string azUnitId; return (int)Record.ScalarValue(StoredReliefLoadCalculationRevisionGuid, out azUnitId); }
+    get { string azUnitId; return (int?)Record.ScalarValue(StoredReliefLoadCalculationRevisionGuid, out azUnitId) ?? default(int); }
     set { Record.SetScalarValue(StoredReliefLoadCalculationRevisionGuid, value); }
   }
 

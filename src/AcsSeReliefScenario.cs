@@ -14,7 +14,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string nGuid;
-				return (int)Record.ScalarValue(StoredReliefScenarioRevisionGuid, out nGuid);
+				return (int?)Record.ScalarValue(StoredReliefScenarioRevisionGuid, out nGuid) ?? default(int);
 			}
 			set
 			{

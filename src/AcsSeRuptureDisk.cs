@@ -17,7 +17,7 @@ public class AcsSeRuptureDisk : AcsSeReliefDevice {
   protected static string StoredRuptureDiskRevisionGuid   = "102eba9f-4631-45b5-8a64-ad3d92368e55";
 
   public int StoredRuptureDiskRevision {
-    get { string azUnitId; return (int)Record.ScalarValue(StoredRuptureDiskRevisionGuid, out azUnitId); }
+    get { string azUnitId; return (int?)Record.ScalarValue(StoredRuptureDiskRevisionGuid, out azUnitId) ?? default(int); }
     set { Record.SetScalarValue(StoredRuptureDiskRevisionGuid, value); }
   }
 

@@ -17,7 +17,7 @@ public class AcsSeThermalExpansion : AcsSeReliefLoadCalculation {
   protected static string StoredThermalExpansionRevisionGuid   = "e6ef3390-b7ae-40a6-94a5-f84486a04356";
 
   public int StoredThermalExpansionRevision {
-    get { string azUnitId; return (int)Record.ScalarValue(StoredThermalExpansionRevisionGuid, out azUnitId); }
+    get { string azUnitId; return (int?)Record.ScalarValue(StoredThermalExpansionRevisionGuid, out azUnitId) ?? default(int); }
     set { Record.SetScalarValue(StoredThermalExpansionRevisionGuid, value); }
   }
 

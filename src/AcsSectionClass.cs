@@ -234,7 +234,7 @@ namespace BelneLia.Adb.Acs
 			{
 				string dummy;
 				object result = Record.ScalarValue(InternalTypeGuid, out dummy);
-				return (int) result;
+				return (int?) result ?? default(int);
 			}
 			set
 			{
@@ -319,7 +319,7 @@ namespace BelneLia.Adb.Acs
 			{
 				string dummy;
 				object result = Record.ScalarValue(StartStageGuid, out dummy);
-				return (int) result;
+				return (int?) result ?? default(int);
 			}
 			set
 			{
@@ -336,7 +336,7 @@ namespace BelneLia.Adb.Acs
 			{
 				string dummy;
 				object result = Record.ScalarValue(EndStageGuid, out dummy);
-				return (int) result;
+				return (int?) result ?? default(int);
 			}
 			set
 			{

@@ -99,7 +99,7 @@ namespace BelneLia.Adb.Acs
 			{
 				string dummy;
 				object result = Record.ScalarValue(ConversionTypeGuid, out dummy);
-				return (int) result;
+				return (int?) result ?? default(int);
 			}
 			set
 			{
@@ -116,7 +116,7 @@ namespace BelneLia.Adb.Acs
 			{
 				string dummy;
 				object result = Record.ScalarValue(Factor1Guid, out dummy);
-				return (double) result;
+				return (double?) result ?? default(double);
 			}
 			set
 			{

@@ -56,7 +56,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string attribute;
-				return (int)Record.ScalarValue(StoredStorageTankRevisionGuid, out attribute);
+				return (int?)Record.ScalarValue(StoredStorageTankRevisionGuid, out attribute) ?? default(int);
 			}
 			set
 			{
@@ -71,7 +71,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string attribute;
-				return (int)Record.ScalarValue(LegacyKeyGuid, out attribute);
+				return (int?)Record.ScalarValue(LegacyKeyGuid, out attribute) ?? default(int);
 			}
 			set
 			{

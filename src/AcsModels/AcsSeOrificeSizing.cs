@@ -36,7 +36,7 @@ namespace BelneLia.Adb.Acs
       get
       {
         string fieldname;
-        return (int)Record.ScalarValue(StoredOrificeSizingRevisionGuid, out fieldname);
+        return (int?)Record.ScalarValue(StoredOrificeSizingRevisionGuid, out fieldname) ?? default(int);
       }
       set { Record.SetScalarValue(StoredOrificeSizingRevisionGuid, value); }
     }
@@ -206,7 +206,7 @@ namespace BelneLia.Adb.Acs
       get
       {
         string fieldname;
-        return (int)Record.ScalarValue(StoredKrMethodOrificeSizingRevisionGuid, out fieldname);
+        return (int?)Record.ScalarValue(StoredKrMethodOrificeSizingRevisionGuid, out fieldname) ?? default(int);
       }
       set { Record.SetScalarValue(StoredKrMethodOrificeSizingRevisionGuid, value); }
     }
@@ -310,7 +310,7 @@ namespace BelneLia.Adb.Acs
       get
       {
         string fieldname;
-        return (int)Record.ScalarValue(StoredPsvOrificeSizingRevisionGuid, out fieldname);
+        return (int?)Record.ScalarValue(StoredPsvOrificeSizingRevisionGuid, out fieldname) ?? default(int);
       }
       set { Record.SetScalarValue(StoredPsvOrificeSizingRevisionGuid, value); }
     }

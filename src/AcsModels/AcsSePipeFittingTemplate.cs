@@ -34,7 +34,7 @@ namespace BelneLia.Adb.Acs
     get
 	  {
         string fieldname;
-        return (int)Record.ScalarValue( StoredPipeFittingTemplateRevisionGuid, out fieldname );
+        return (int?)Record.ScalarValue( StoredPipeFittingTemplateRevisionGuid, out fieldname ) ?? default(int);
       }
     set { Record.SetScalarValue( StoredPipeFittingTemplateRevisionGuid , value ); }
   }

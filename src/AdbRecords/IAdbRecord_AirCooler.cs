@@ -198,7 +198,7 @@ namespace BelneLia.Adb.Acs
           get
           {
              string temp1_;
-            return (int)Record.ScalarValue(IndexGuid, out temp1_);
+            return (int?)Record.ScalarValue(IndexGuid, out temp1_) ?? default(int);
           }
           set
           {

@@ -40,7 +40,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string tagName = null;
-                return (int) Record.ScalarValue(StoredPipeRevisionGuid, out tagName);
+                return (int?) Record.ScalarValue(StoredPipeRevisionGuid, out tagName) ?? default(int);
             }
             set
             {

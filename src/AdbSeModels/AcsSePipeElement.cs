@@ -38,7 +38,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string tagName = null;
-                return (int) Record.ScalarValue(StoredPipeElementRevisionGuid, out tagName);
+                return (int?) Record.ScalarValue(StoredPipeElementRevisionGuid, out tagName) ?? default(int);
             }
             set
             {

@@ -38,7 +38,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string tagName = null;
-                return (int) Record.ScalarValue(StoredPipeFittingRevisionGuid, out tagName);
+                return (int?) Record.ScalarValue(StoredPipeFittingRevisionGuid, out tagName) ?? default(int);
             }
             set
             {

@@ -58,7 +58,7 @@ namespace BelneLia.Adb.Acs
       get
       {
         string ct;
-        return (int)Record.ScalarValue(StoredBaseModelRevisionGuid, out ct);
+        return (int?)Record.ScalarValue(StoredBaseModelRevisionGuid, out ct) ?? default(int);
       }
 
       set

@@ -38,7 +38,7 @@ namespace BelneLia.Adb.Acs
         {
             get {
                 string unit;
-                return (int) Record.ScalarValue(StoredDischargeLocationRevisionGuid,out unit);
+                return (int?) Record.ScalarValue(StoredDischargeLocationRevisionGuid,out unit) ?? default(int);
             }
             set { Record.SetScalarValue(StoredDischargeLocationRevisionGuid,value); }
         }

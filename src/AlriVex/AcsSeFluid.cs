@@ -62,7 +62,7 @@ namespace BelneLia.Adb.Acs
         {
             get {
                 string unit;
-                return (int) Record.ScalarValue(StoredFluidRevisionGuid,out unit);
+                return (int?) Record.ScalarValue(StoredFluidRevisionGuid,out unit) ?? default(int);
             }
             set { Record.SetScalarValue(StoredFluidRevisionGuid,value); }
         }

@@ -53,7 +53,7 @@ namespace BelneLia.Adb.Acs
         {
             get {
                 string unit;
-                return (int) Record.ScalarValue(StoredHomogeneousLineRatingRevisionGuid,out unit);
+                return (int?) Record.ScalarValue(StoredHomogeneousLineRatingRevisionGuid,out unit) ?? default(int);
             }
             set { Record.SetScalarValue(StoredHomogeneousLineRatingRevisionGuid,value); }
         }

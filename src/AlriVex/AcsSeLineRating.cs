@@ -40,7 +40,7 @@ namespace BelneLia.Adb.Acs
         {
             get {
                 string unit;
-                return (int) Record.ScalarValue(StoredLineRatingRevisionGuid,out unit);
+                return (int?) Record.ScalarValue(StoredLineRatingRevisionGuid,out unit) ?? default(int);
             }
             set { Record.SetScalarValue(StoredLineRatingRevisionGuid,value); }
         }

@@ -35,7 +35,7 @@ namespace BelneLia.Adb.Acs
         {
             get {
                 string unit;
-                return (int) Record.ScalarValue(StoredRuptureDiskOrificeRevisionGuid,out unit);
+                return (int?) Record.ScalarValue(StoredRuptureDiskOrificeRevisionGuid,out unit) ?? default(int);
             }
             set { Record.SetScalarValue(StoredRuptureDiskOrificeRevisionGuid,value); }
         }

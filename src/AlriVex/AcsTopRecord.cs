@@ -526,7 +526,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public int AbeCaseId
 		{
-			get { string b; return (int) this.Record.ScalarValue(AbeCaseIdGuid, out b); }
+			get { string b; return (int?) this.Record.ScalarValue(AbeCaseIdGuid, out b) ?? default(int); }
 			set { this.Record.SetScalarValue(AbeCaseIdGuid, value); }
 		}
 		
@@ -544,7 +544,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public bool AbeSimTransfer
 		{
-			get { string b; return (bool) this.Record.ScalarValue(AbeSimTransferGuid, out b); }
+			get { string b; return (bool?) this.Record.ScalarValue(AbeSimTransferGuid, out b) ?? default(bool); }
 			set { this.Record.SetScalarValue(AbeSimTransferGuid, value); }
 		}
 		
@@ -553,7 +553,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public bool AbeSeTransfer
 		{
-			get { string b; return (bool) this.Record.ScalarValue(AbeSeTransferGuid, out b); }
+			get { string b; return (bool?) this.Record.ScalarValue(AbeSeTransferGuid, out b) ?? default(bool); }
 			set { this.Record.SetScalarValue(AbeSeTransferGuid, value); }
 		}
 		

@@ -50,7 +50,7 @@ namespace BelneLia.Adb.Acs
       get
       {
         string refr;
-        return (int)Record.ScalarValue(StoredRevisionGuid , out refr);
+        return (int?)Record.ScalarValue(StoredRevisionGuid , out refr) ?? default(int);
       }
       set
       {

@@ -180,7 +180,7 @@ namespace BelneLia.Adb.Acs
       get
       {
         string s;
-        return (bool)Record.ScalarValue(IsReciprocatingGuid, out s);
+        return (bool?)Record.ScalarValue(IsReciprocatingGuid, out s) ?? default(bool);
       }
       set
       {
@@ -192,7 +192,7 @@ namespace BelneLia.Adb.Acs
       get
       {
         string s;
-        return (bool)Record.ScalarValue(UseElectricMotorGuid, out s);
+        return (bool?)Record.ScalarValue(UseElectricMotorGuid, out s) ?? default(bool);
       }
       set
       {

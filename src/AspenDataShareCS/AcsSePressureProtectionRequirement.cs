@@ -86,7 +86,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public Int32 StoredPressureProtectionRequirementRevision
 		{
-			get { string valueType=null; return (Int32)this.Record.ScalarValue(AcsSePressureProtectionRequirement.StoredPressureProtectionRequirementRevisionGuid, out valueType); }
+			get { string valueType=null; return (Int32?)this.Record.ScalarValue(AcsSePressureProtectionRequirement.StoredPressureProtectionRequirementRevisionGuid, out valueType) ?? default(Int32); }
 			set { this.Record.SetScalarValue(AcsSePressureProtectionRequirement.StoredPressureProtectionRequirementRevisionGuid, value); }
 		}
 		/// <summary>
@@ -96,7 +96,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public Int32 LegacyKey
 		{
-			get { string valueType=null; return (Int32)this.Record.ScalarValue(AcsSePressureProtectionRequirement.LegacyKeyGuid, out valueType); }
+			get { string valueType=null; return (Int32?)this.Record.ScalarValue(AcsSePressureProtectionRequirement.LegacyKeyGuid, out valueType) ?? default(Int32); }
 			set { this.Record.SetScalarValue(AcsSePressureProtectionRequirement.LegacyKeyGuid, value); }
 		}
 		/// <summary>

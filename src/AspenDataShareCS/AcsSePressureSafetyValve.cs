@@ -50,7 +50,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public Int32 StoredPressureSafetyValveRevision
 		{
-			get { string valueType=null; return (Int32)this.Record.ScalarValue(AcsSePressureSafetyValve.StoredPressureSafetyValveRevisionGuid, out valueType); }
+			get { string valueType=null; return (Int32?)this.Record.ScalarValue(AcsSePressureSafetyValve.StoredPressureSafetyValveRevisionGuid, out valueType) ?? default(Int32); }
 			set { this.Record.SetScalarValue(AcsSePressureSafetyValve.StoredPressureSafetyValveRevisionGuid, value); }
 		}
 		/// <summary>

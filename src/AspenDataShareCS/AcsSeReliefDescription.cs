@@ -54,7 +54,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public Int32 StoredReliefDescriptionRevision
 		{
-			get { string valueType=null; return (Int32)this.Record.ScalarValue(AcsSeReliefDescription.StoredReliefDescriptionRevisionGuid, out valueType); }
+			get { string valueType=null; return (Int32?)this.Record.ScalarValue(AcsSeReliefDescription.StoredReliefDescriptionRevisionGuid, out valueType) ?? default(Int32); }
 			set { this.Record.SetScalarValue(AcsSeReliefDescription.StoredReliefDescriptionRevisionGuid, value); }
 		}
 		/// <summary>

@@ -61,7 +61,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public Int32 StoredReliefDeviceRevision
 		{
-			get { string valueType=null; return (Int32)this.Record.ScalarValue(AcsSeReliefDevice.StoredReliefDeviceRevisionGuid, out valueType); }
+			get { string valueType=null; return (Int32?)this.Record.ScalarValue(AcsSeReliefDevice.StoredReliefDeviceRevisionGuid, out valueType) ?? default(Int32); }
 			set { this.Record.SetScalarValue(AcsSeReliefDevice.StoredReliefDeviceRevisionGuid, value); }
 		}
 		/// <summary>

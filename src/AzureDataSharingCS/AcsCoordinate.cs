@@ -46,7 +46,7 @@ namespace BelneLia.Adb.Acs
 	    get
 	    {
 		string engUnits;
-		return (double)Record.ScalarValue(AcsCoordinate.XGuid, out engUnits);
+		return (double?)Record.ScalarValue(AcsCoordinate.XGuid, out engUnits) ?? default(double);
 	    }
 
 	    set
@@ -60,7 +60,7 @@ namespace BelneLia.Adb.Acs
 	    get
 	    {
 		string engUnits;
-		return (double)Record.ScalarValue(AcsCoordinate.YGuid, out engUnits);
+		return (double?)Record.ScalarValue(AcsCoordinate.YGuid, out engUnits) ?? default(double);
 	    }
 
 	    set

@@ -95,7 +95,7 @@ namespace BelneLia.Adb.Acs
       /// </summary>
 		public int PhaseType
 		{
-         get { string u; return (int)Record.ScalarValue(PhaseTypeGuid, out u); }
+         get { string u; return (int?)Record.ScalarValue(PhaseTypeGuid, out u) ?? default(int); }
 			set { Record.SetScalarValue(PhaseTypeGuid, value); }
 		}
 

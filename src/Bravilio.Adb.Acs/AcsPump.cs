@@ -103,7 +103,7 @@ namespace BelneLia.Adb.Acs
       /// </summary>
 		public bool CurveActive
 		{
-         get { string u; return (bool)Record.ScalarValue(CurveActiveGuid, out u); }
+         get { string u; return (bool?)Record.ScalarValue(CurveActiveGuid, out u) ?? default(bool); }
 			set { Record.SetScalarValue(CurveActiveGuid, value); }
 		}
 		

@@ -34,7 +34,7 @@ namespace BelneLia.Adb.Acs
 		}
 
 		public Int32 Stage {
-			get { string b; return (Int32)Record.ScalarValue(StageGuid, out b); }
+			get { string b; return (Int32?)Record.ScalarValue(StageGuid, out b) ?? default(Int32); }
 			set { Record.SetScalarValue(StageGuid, value); }
 		}
 

@@ -88,7 +88,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string uom;
-				return (int)Record.ScalarValue(NPhaseGuid, out uom);
+				return (int?)Record.ScalarValue(NPhaseGuid, out uom) ?? default(int);
 			}
 			set
 			{
@@ -100,7 +100,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string uom;
-				return (bool)Record.ScalarValue(FreeWaterGuid, out uom);
+				return (bool?)Record.ScalarValue(FreeWaterGuid, out uom) ?? default(bool);
 			}
 			set
 			{
@@ -135,7 +135,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string uom;
-				return (double)Record.ScalarValue(GetterGuid, out uom);
+				return (double?)Record.ScalarValue(GetterGuid, out uom) ?? default(double);
 			}
 			set
 			{

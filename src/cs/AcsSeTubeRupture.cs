@@ -37,7 +37,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string TempLocatorGuid;
-                int retVal = (int)(object)this.Record.ScalarValue(StoredTubeRuptureRevisionGuid, out TempLocatorGuid);
+                int retVal = (int?)this.Record.ScalarValue(StoredTubeRuptureRevisionGuid, out TempLocatorGuid) ?? default(int);
                 return retVal;
             }
             set

@@ -511,7 +511,7 @@ namespace BelneLia.Adb.Acs
         {
             get  {
                 string b;
-                return (int)Record.ScalarValue(LimitingStageGuid, out b);
+                return (int?)Record.ScalarValue(LimitingStageGuid, out b) ?? default(int);
             }
             set  {
                 Record.SetScalarValue(LimitingStageGuid, value);

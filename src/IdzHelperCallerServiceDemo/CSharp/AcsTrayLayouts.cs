@@ -153,7 +153,7 @@ namespace BelneLia.Adb.Acs
       get
         {
         string historyData;
-        return (Int32)this.Record.ScalarValue(AcsNutterFloatValveTrayLayout.NutterValveTypeGuid, out historyData);
+        return (Int32?)this.Record.ScalarValue(AcsNutterFloatValveTrayLayout.NutterValveTypeGuid, out historyData) ?? default(Int32);
         }
     
       set
@@ -271,7 +271,7 @@ namespace BelneLia.Adb.Acs
       get
         {
         string historyData;
-        return (Int32)this.Record.ScalarValue(AcsGlitschBallastValveTrayLayout.GlitschValveTypeGuid, out historyData);
+        return (Int32?)this.Record.ScalarValue(AcsGlitschBallastValveTrayLayout.GlitschValveTypeGuid, out historyData) ?? default(Int32);
         }
     
       set
@@ -285,7 +285,7 @@ namespace BelneLia.Adb.Acs
       get
         {
         string historyData;
-        return (Int32)this.Record.ScalarValue(AcsGlitschBallastValveTrayLayout.ValveMaterialGuid, out historyData);
+        return (Int32?)this.Record.ScalarValue(AcsGlitschBallastValveTrayLayout.ValveMaterialGuid, out historyData) ?? default(Int32);
         }
     
       set
@@ -399,7 +399,7 @@ namespace BelneLia.Adb.Acs
       get
         {
         string historyData;
-        return (Int32)this.Record.ScalarValue(AcsKochFlexitrayValveTrayLayout.KochValveTypeGuid, out historyData);
+        return (Int32?)this.Record.ScalarValue(AcsKochFlexitrayValveTrayLayout.KochValveTypeGuid, out historyData) ?? default(Int32);
         }
     
       set

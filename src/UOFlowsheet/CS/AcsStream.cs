@@ -151,7 +151,7 @@ namespace BelneLia.Adb.Acs
 		/// </summary>
 		public int StreamType
 		{
-			get { string timestamp; return (int) Record.ScalarValue(StreamTypeGuid, out timestamp); }
+			get { string timestamp; return (int?) Record.ScalarValue(StreamTypeGuid, out timestamp) ?? default(int); }
 			set { Record.SetScalarValue(StreamTypeGuid, value); }
 		}
 

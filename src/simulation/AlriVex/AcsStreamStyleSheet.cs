@@ -65,7 +65,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string nativeUnit;
-                return (int)Record.ScalarValue(GridModeGuid, out nativeUnit);
+                return (int?)Record.ScalarValue(GridModeGuid, out nativeUnit) ?? default(int);
             }
             set
             {

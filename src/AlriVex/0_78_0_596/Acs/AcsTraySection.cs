@@ -162,7 +162,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string dummy;
-				return (int) Record.ScalarValue(SectionTypeGuid,out dummy);
+				return (int?) Record.ScalarValue(SectionTypeGuid,out dummy) ?? default(int);
 			}
 			set
 			{
@@ -191,7 +191,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string dummy;
-				return (int) Record.ScalarValue(NumberOfStagesGuid,out dummy);
+				return (int?) Record.ScalarValue(NumberOfStagesGuid,out dummy) ?? default(int);
 			}
 			set
 			{
@@ -324,7 +324,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string dummy;
-				return (bool) Record.ScalarValue(IsAcidGasColumnGuid,out dummy);
+				return (bool?) Record.ScalarValue(IsAcidGasColumnGuid,out dummy) ?? default(bool);
 			}
 			set
 			{
@@ -338,7 +338,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string dummy;
-				return (bool) Record.ScalarValue(AcidGasCostingOptionGuid,out dummy);
+				return (bool?) Record.ScalarValue(AcidGasCostingOptionGuid,out dummy) ?? default(bool);
 			}
 			set
 			{

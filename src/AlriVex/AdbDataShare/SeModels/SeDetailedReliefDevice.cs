@@ -64,7 +64,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string unit;
-				return (Int32) Record.ScalarValue(AcsSeDetailedReliefDevice.StoredDetailedReliefDeviceRevisionGuid, out unit);
+				return (Int32?) Record.ScalarValue(AcsSeDetailedReliefDevice.StoredDetailedReliefDeviceRevisionGuid, out unit) ?? default(Int32);
             }
 
             set { Record.SetScalarValue(AcsSeDetailedReliefDevice.StoredDetailedReliefDeviceRevisionGuid, value); }

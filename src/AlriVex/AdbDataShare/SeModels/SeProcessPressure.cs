@@ -63,7 +63,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string unit;
-				return (Int32) Record.ScalarValue(AcsSeProcessPressure.PressureReferenceGuid, out unit);
+				return (Int32?) Record.ScalarValue(AcsSeProcessPressure.PressureReferenceGuid, out unit) ?? default(Int32);
             }
 
             set { Record.SetScalarValue(AcsSeProcessPressure.PressureReferenceGuid, value); }

@@ -64,7 +64,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string unit;
-				return (Int32) Record.ScalarValue(AcsSeProcessQuantity.PhysicalTypeGuid, out unit);
+				return (Int32?) Record.ScalarValue(AcsSeProcessQuantity.PhysicalTypeGuid, out unit) ?? default(Int32);
             }
 
             set { Record.SetScalarValue(AcsSeProcessQuantity.PhysicalTypeGuid, value); }

@@ -69,7 +69,7 @@ namespace BelneLia.Adb.Acs
 			{
 				String Units;
 				object scalarVal = Record.ScalarValue(StoredFireRevisionGuid,out Units) ;
-				return (int) scalarVal;	
+				return (int?) scalarVal ?? default(int);	
 			}
 			set
 			{

@@ -77,7 +77,7 @@ namespace BelneLia.Adb.Acs
 			{
 				String Units;
 				object scalarVal = Record.ScalarValue(StoredReliefDeviceConfigurationRevisionGuid,out Units) ;
-				return (int) scalarVal;	
+				return (int?) scalarVal ?? default(int);	
 			}
 			set
 			{

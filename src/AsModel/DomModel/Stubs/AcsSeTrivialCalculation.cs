@@ -60,7 +60,7 @@ namespace BelneLia.Adb.Acs
 			{
 				String Units;
 				object scalarVal = Record.ScalarValue(StoredTrivialCalculationRevisionGuid,out Units) ;
-				return (int) scalarVal;	
+				return (int?) scalarVal ?? default(int);	
 			}
 			set
 			{

@@ -89,7 +89,7 @@ namespace BelneLia.Adb.Acs
 		public Boolean Enabled
 		{
 			set { Record.SetScalarValue(EnabledGuid, value); }
-			get { string null_flag;  return (Boolean) Record.ScalarValue(EnabledGuid, out null_flag); }
+			get { string null_flag;  return (Boolean?) Record.ScalarValue(EnabledGuid, out null_flag) ?? default(Boolean); }
 		}
 
 		/// <summary>

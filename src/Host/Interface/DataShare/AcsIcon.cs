@@ -83,7 +83,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string unit;
-				return (double) Record.ScalarValue(ScaleXGuid, out unit);				
+				return (double?) Record.ScalarValue(ScaleXGuid, out unit) ?? default(double);				
 			}
 			set { Record.SetScalarValue(ScaleXGuid, value); }
 		}
@@ -93,7 +93,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string unit;
-				return (double) Record.ScalarValue(ScaleYGuid, out unit);				
+				return (double?) Record.ScalarValue(ScaleYGuid, out unit) ?? default(double);				
 			}
 			set { Record.SetScalarValue(ScaleYGuid, value); }
 		}
@@ -103,7 +103,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string unit;
-				return (int) Record.ScalarValue(ModifierGuid, out unit);				
+				return (int?) Record.ScalarValue(ModifierGuid, out unit) ?? default(int);				
 			}
 			set { Record.SetScalarValue(ModifierGuid, value); }
 		}
@@ -113,7 +113,7 @@ namespace BelneLia.Adb.Acs
 			get
 			{
 				string unit;
-				return (int) Record.ScalarValue(MirrorGuid, out unit);				
+				return (int?) Record.ScalarValue(MirrorGuid, out unit) ?? default(int);				
 			}
 			set { Record.SetScalarValue(MirrorGuid, value); }
 		}

@@ -69,7 +69,7 @@ namespace BelneLia.Adb.Acs
             get
             {
                 string unit;
-				return (Int32) Record.ScalarValue(AcsSeCaseConfiguration.StoredCaseConfigurationRevisionGuid, out unit);
+				return (Int32?) Record.ScalarValue(AcsSeCaseConfiguration.StoredCaseConfigurationRevisionGuid, out unit) ?? default(Int32);
             }
 
             set { Record.SetScalarValue(AcsSeCaseConfiguration.StoredCaseConfigurationRevisionGuid, value); }

@@ -38,7 +38,7 @@ public class AcsCADownComerResultData: AcsCADowncomer
         protected static string EdgeTypeGuid = "845eba76-65cb-4bb1-b915-e234975f3ac4";
         public int EdgeType
         {
-            get { string unit; return (int)Record.ScalarValue(EdgeTypeGuid, out unit); }
+            get { string unit; return (int?)Record.ScalarValue(EdgeTypeGuid, out unit) ?? default(int); }
             set { Record.SetScalarValue(EdgeTypeGuid,value); }
         }
         protected static string AreaTopGuid = "067fc6b1-4937-4d39-8706-0c15ecb3892f";
