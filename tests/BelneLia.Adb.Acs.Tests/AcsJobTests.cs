@@ -26,6 +26,8 @@ namespace BelneLia.Adb.Acs.Tests
 			Assert.Equal(2, model.SpecifierType);
 			Assert.Equal(350.0, heater.OutletTemperature);
 			Assert.Null(heater.InletTemperature);
+			Assert.Equal(0.0, new AcsDynamicFiredHeater(top).ExcessAir);
+			Assert.Equal(0, new AcsPackSectionResultData(top).PackLimitingStage);
 		}
 
 		[Fact]
