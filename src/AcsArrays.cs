@@ -53,8 +53,8 @@ namespace BelneLia.Adb.Acs
             output.Record = (BelneLia.Adb.Interfaces.IAdbRecord)rtrn;
             return output;
         }
-        public new VALUE ValueAt(ID index) { return (VALUE)RTNVAL(ObjectValueAt(index)); }
-        public new VALUE ValueAtLocation(int intIdx) { return (VALUE)RTNVAL(ObjectValueAtLocation(intIdx)); }
+        public new VALUE ValueAt(ID index) { return RTNVAL(ObjectValueAt(index)); }
+        public new VALUE ValueAtLocation(int intIdx) { return RTNVAL(ObjectValueAtLocation(intIdx)); }
         public new void Append(ID idx, VALUE value) 
         {
             Container.Record.ExecutePath(new object[] { Guid, "3F9CB685-35D7-4328-B775-09BD12A7A1AE" }, new object[] { idx, value.Record });

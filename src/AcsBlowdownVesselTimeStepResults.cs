@@ -181,7 +181,7 @@ namespace BelneLia.Adb.Acs
 		{
 			get
 			{
-				return new AcsBlowdownVesselTopZone() { Top = this.Top, Record = (BelneLia.Adb.Interfaces.IAdbRecord) this.Record.ScalarReference(TopZoneVariablesGuid) }; 
+				return new AcsBlowdownVesselTopZone() { Top = this.Top, Record = this.Record.ScalarReference(TopZoneVariablesGuid) }; 
 			}
 			set
 			{
@@ -212,7 +212,7 @@ namespace BelneLia.Adb.Acs
 		{
 			get
 			{
-				return new AcsBlowdownVesselBottomZone() { Top = this.Top, Record = (BelneLia.Adb.Interfaces.IAdbRecord) this.Record.ScalarReference(BottomZoneVariablesGuid) }; 
+				return new AcsBlowdownVesselBottomZone() { Top = this.Top, Record = this.Record.ScalarReference(BottomZoneVariablesGuid) }; 
 			}
 			set
 			{
@@ -243,7 +243,7 @@ namespace BelneLia.Adb.Acs
 		{
 			get
 			{
-				return new AcsBlowdownVesselWaterZone() { Top = this.Top, Record = (BelneLia.Adb.Interfaces.IAdbRecord) this.Record.ScalarReference(WaterZoneVariablesGuid) }; 
+				return new AcsBlowdownVesselWaterZone() { Top = this.Top, Record = this.Record.ScalarReference(WaterZoneVariablesGuid) }; 
 			}
 			set
 			{

@@ -42,7 +42,7 @@ namespace BelneLia.Adb.Acs
             }
             set
             {
-                this.Record.SetScalarValue(StoredControlValveFailureRevisionGuid, (int)value);
+                this.Record.SetScalarValue(StoredControlValveFailureRevisionGuid, value);
             }
         }
         public AcsSeProcessQuantity DesignFlowRate

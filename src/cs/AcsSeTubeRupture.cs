@@ -42,7 +42,7 @@ namespace BelneLia.Adb.Acs
             }
             set
             {
-                this.Record.SetScalarValue(StoredTubeRuptureRevisionGuid, (int)value);
+                this.Record.SetScalarValue(StoredTubeRuptureRevisionGuid, value);
             }
         }
         public AcsSeProcessDouble Compressibility
