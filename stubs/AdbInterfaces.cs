@@ -1,5 +1,5 @@
 // Stand-in for the ADB host's interface assembly (BelneLia.Adb.Interfaces), which is another program's and
-// can't be had here. It declares only the types and members that src/ calls. See shared/gaps.md section 1.
+// can't be had here. It declares only the types and members that src/ calls.
 using System;
 using System.Collections.Generic;
 

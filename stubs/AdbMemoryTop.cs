@@ -1,7 +1,7 @@
 // Stand-in for the ADB host's engine behind IAdbTop/IAdbRecord. The ADB data base is another program, reached
 // by COM, and can't be had here. AdbMemoryTop is a plain in-memory top that lets the library's own code run on
 // data the caller puts in: scalar and reference variables, path values, the array protocol, records by class,
-// delete, cast by class hierarchy, introspection, mutex and notifications (shared/gaps.md section 6). Every other
+// delete, cast by class hierarchy, introspection, mutex and notifications. Every other
 // host method (units, paths, converters, data mover, synchronizer, class methods) is computed by the ADB engine,
 // not here: it throws NotSupportedException naming its GUID.
 using System;
