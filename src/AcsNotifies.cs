@@ -9,10 +9,10 @@ namespace BelneLia.Adb.Acs
     {
         public AcsNotifyRequest(IAdbTop top, AcsNotifyTarget notificationTarget)
         {
-            _topRecord = top as IAdbTopNotify;
-            if (_topRecord != null)
+            _topNotify = top as IAdbTopNotify;
+            if (_topNotify != null)
             {
-                _key = _topRecord.NotifyRequest(new AdbNotifyTarget(OnNotify));
+                _key = _topNotify.NotifyRequest(new AdbNotifyTarget(OnNotify));
                 _target = notificationTarget;
             }
         }
@@ -21,7 +21,7 @@ namespace BelneLia.Adb.Acs
         {
             if (_key != null)
             {
-                _topRecord.AddNotify(_key, record.Record, notifyTag);
+                _topNotify.AddNotify(_key, record.Record, notifyTag);
             }
         }
 
@@ -40,16 +40,16 @@ namespace BelneLia.Adb.Acs
 
         protected void Dispose(bool disposing)
         {
-            if (disposing && _topRecord != null)
+            if (disposing && _topNotify != null)
             {
-                _topRecord.UnNotifyRequest(_key);
-                _topRecord = null;
+                _topNotify.UnNotifyRequest(_key);
+                _topNotify = null;
                 _target = null;
             }
         }
 
         private string _key;
-        private IAdbTopNotify _topRecord;
+        private IAdbTopNotify _topNotify;
         private event AcsNotifyTarget _target;
     }
 
